@@ -2,7 +2,6 @@ using System;
 using ST.Items.View;
 using Zenject;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 
 /// <summary>
 /// Managed proxy for the native AddItemViewInstaller. It keeps no state of its own; every member

@@ -2,14 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Zenject;
-using ST.Items.Domain.Entities;
 using ST.Items.View;
-using ST.Items.View.DisplayItemShortcutView;
 using ST.Items.Presenter;
-using ST.Items.Domain.UseCase.Event;
-using ST.Items.Domain.DomainService;
 using ST.Items.Presenter.VIewInterface;
-using ST.Items.Domain.Extension;
 
 namespace ST.Items.Installer
 {

@@ -1,7 +1,5 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Zenject;
-using ST.Items.Domain.UseCase;
 using Action = System.Action;
 
 namespace ST.Items.Installer;

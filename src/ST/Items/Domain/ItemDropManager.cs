@@ -1,0 +1,8 @@
+namespace ST.Items.Domain;
+
+/// <summary>
+/// Bound once per container by ItemDropInstaller.
+/// </summary>
+public class ItemDropManager
+{
+}

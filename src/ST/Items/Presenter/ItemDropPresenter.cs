@@ -1,0 +1,8 @@
+namespace ST.Items.Presenter;
+
+/// <summary>
+/// Bound once per container by ItemDropInstaller.
+/// </summary>
+public class ItemDropPresenter
+{
+}
