@@ -21,4 +21,12 @@ public class ItemShortcutViewInstaller : MonoInstaller
     public RefreshShortcutView? refreshShortcutView { get; set; }
     public ConsumeItemView? consumeItemView { get; set; }
     public FailedScrollShortcutView? failedScrollShortcutView { get; set; }
+
+    public override void InstallBindings()
+    {
+        Container.BindInstance(shortcutView);
+        Container.BindInstance(refreshShortcutView);
+        Container.BindInstance(consumeItemView);
+        Container.BindInstance(failedScrollShortcutView);
+    }
 }
