@@ -33,6 +33,9 @@ public unsafe class ProxyTests
 
         Assert.Equal(proxy.Pointer, ranOn);
         Assert.Equal(Il2CppClassPointerStore<T>.NativeClassPtr, *(IntPtr*)proxy.Pointer);
+        // Every outer proxy's class is the game's class of that name in this one assembly.
+        if (!typeof(T).IsNested)
+            Assert.Equal(IL2CPP.GetIl2CppClass("ST.Items.Installer.dll", typeof(T).Namespace ?? "", typeof(T).Name), *(IntPtr*)proxy.Pointer);
     }
 
     [Fact]

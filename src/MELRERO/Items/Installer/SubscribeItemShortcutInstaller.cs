@@ -87,7 +87,7 @@ public class SubscribeItemShortcutInstaller : MonoInstaller
 	/// </summary>
 	static SubscribeItemShortcutInstaller()
 	{
-		Il2CppClassPointerStore<SubscribeItemShortcutInstaller>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.Items.Installer.dll", "MELRERO.Items.Installer", "SubscribeItemShortcutInstaller");
+		Il2CppClassPointerStore<SubscribeItemShortcutInstaller>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.Installer.dll", "MELRERO.Items.Installer", "SubscribeItemShortcutInstaller");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SubscribeItemShortcutInstaller>.NativeClassPtr);
 		NativeFieldInfoPtr_uiPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SubscribeItemShortcutInstaller>.NativeClassPtr, "uiPrefab");
 		NativeFieldInfoPtr_root = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SubscribeItemShortcutInstaller>.NativeClassPtr, "root");
