@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Zenject;
 
 namespace MELRERO.Items.Installer;
@@ -19,11 +18,11 @@ public class SubscribeItemShortcutInstaller : MonoInstaller
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiPrefab));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiPrefab));
+			IntPtr objectPtr = *(IntPtr*)fieldPtr;
 			UnityEngine.GameObject result;
 			// A zero native pointer means the field is unset and yields null instead of a wrapper.
-			if (intPtr2 == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -31,54 +30,54 @@ public class SubscribeItemShortcutInstaller : MonoInstaller
 			{
 				// Each read builds a fresh wrapper, so two reads are not reference-equal even for
 				// the same native object.
-				result = new UnityEngine.GameObject(intPtr2);
+				result = new UnityEngine.GameObject(objectPtr);
 			}
 			return result;
 		}
 		// Writes through the IL2CPP write barrier so the native garbage collector tracks the new
 		// reference; a raw pointer store would bypass it.
-		set { IntPtr pointer = ((Il2CppObjectBase)this).Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+		set { IntPtr pointer = Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 	}
 
 	public unsafe UnityEngine.Transform root
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root));
+			IntPtr objectPtr = *(IntPtr*)fieldPtr;
 			UnityEngine.Transform result;
-			if (intPtr2 == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new UnityEngine.Transform(intPtr2);
+				result = new UnityEngine.Transform(objectPtr);
 			}
 			return result;
 		}
 		// Same write-barrier store as uiPrefab, for the root field.
-		set { IntPtr pointer = ((Il2CppObjectBase)this).Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+		set { IntPtr pointer = Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 	}
 
 	public unsafe MELRERO.Items.View.ItemDescriptionView itemDescriptionView
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemDescriptionView));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemDescriptionView));
+			IntPtr objectPtr = *(IntPtr*)fieldPtr;
 			MELRERO.Items.View.ItemDescriptionView result;
-			if (intPtr2 == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new MELRERO.Items.View.ItemDescriptionView(intPtr2);
+				result = new MELRERO.Items.View.ItemDescriptionView(objectPtr);
 			}
 			return result;
 		}
-		set { IntPtr pointer = ((Il2CppObjectBase)this).Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemDescriptionView)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+		set { IntPtr pointer = Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemDescriptionView)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 	}
 
 	/// <summary>
@@ -101,33 +100,30 @@ public class SubscribeItemShortcutInstaller : MonoInstaller
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890185, XrefRangeEnd = 890242, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void InstallBindings()
 	{
-		IntPtr intPtr;
 		// Looks the method up on the object's runtime class, so an override in a native subclass
 		// is the one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), Pointer, null, out IntPtr ex);
 		// Rethrows any native exception from the call as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890242, XrefRangeEnd = 890267, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void InstallDisplayItemDescriptionController(DiContainer diContainer)
 	{
-		IntPtr intPtr;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(diContainer);
 		// Invoked directly by handle with no virtual lookup, unlike InstallBindings.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstallDisplayItemDescriptionController_Public_Void_DiContainer_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InstallDisplayItemDescriptionController_Public_Void_DiContainer_0, Pointer, (void**)args, out IntPtr ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[CachedScanResults(RefRangeStart = 75368, RefRangeEnd = 75380, XrefRangeStart = 75368, XrefRangeEnd = 75380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(12)]
 	public unsafe SubscribeItemShortcutInstaller() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubscribeItemShortcutInstaller>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out IntPtr ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_uiPrefab;
