@@ -66,10 +66,10 @@ namespace ST.Items.Installer
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_rawItemData)));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_rawItemData));
 				RawItemData result;
 				// A zero field pointer becomes null instead of a wrapper around address zero.
-				if ((IntPtr)0 == value)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -81,10 +81,10 @@ namespace ST.Items.Installer
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instancePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the write barrier so the native garbage collector
 				// records the new reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_rawItemData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instancePtr, (IntPtr)((byte*)instancePtr + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_rawItemData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace ST.Items.Installer
 			get
 			{
 				// count is a plain int, read and written in place with no barrier.
-				return *(int*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_count)));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_count));
 			}
 			set
 			{
-				*(int*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_count))) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_count)) = value;
 			}
 		}
 
@@ -105,16 +105,16 @@ namespace ST.Items.Installer
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_guid)));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_guid));
 				// Every read builds a new managed string from the native one.
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instancePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed value is copied into a newly allocated native string, and that
 				// string is what gets stored.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_guid)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instancePtr, (IntPtr)((byte*)instancePtr + (ulong)IL2CPP.il2cpp_field_get_offset(KeyPickUpItemInstaller.NativeFieldInfoPtr_guid)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 

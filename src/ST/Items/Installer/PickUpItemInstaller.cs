@@ -56,11 +56,11 @@ namespace ST.Items.Installer
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__items)));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__items));
 				Il2CppSystem.Collections.Generic.List<PickUpItem> result;
 				// A zero pointer returns null; otherwise a fresh wrapper is made over the same
 				// native list on each read.
-				if ((IntPtr)0 == value)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -72,10 +72,10 @@ namespace ST.Items.Installer
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instancePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stored through the write barrier so the native collector tracks the new list
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__items)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instancePtr, (IntPtr)((byte*)instancePtr + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__items)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -83,15 +83,15 @@ namespace ST.Items.Installer
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__sceneItemId)));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__sceneItemId));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instancePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is copied into a new native string before the barriered
 				// store.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__sceneItemId)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instancePtr, (IntPtr)((byte*)instancePtr + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr__sceneItemId)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -100,12 +100,12 @@ namespace ST.Items.Installer
 			get
 			{
 				// The flag occupies one byte, and any nonzero byte reads as true.
-				return *(sbyte*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr_isKeyItem))) != 0;
+				return *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr_isKeyItem)) != 0;
 			}
 			// Writes exactly 1 or 0, so a later read always sees a canonical value.
 			set
 			{
-				*(sbyte*)((void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr_isKeyItem))) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PickUpItemInstaller.NativeFieldInfoPtr_isKeyItem)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace ST.Items.Installer
 					// instance offset.
 					IL2CPP.il2cpp_field_static_get_value(PickUpItemInstaller.__c.NativeFieldInfoPtr___9, &value);
 					PickUpItemInstaller.__c result;
-					if ((IntPtr)0 == value)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -200,7 +200,7 @@ namespace ST.Items.Installer
 					IntPtr value;
 					IL2CPP.il2cpp_field_static_get_value(PickUpItemInstaller.__c.NativeFieldInfoPtr___9__3_0, &value);
 					Il2CppSystem.Func<PickUpItem, PickUpItemInputData.FallingItem> result;
-					if ((IntPtr)0 == value)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
