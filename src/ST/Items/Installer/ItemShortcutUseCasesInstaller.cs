@@ -1,6 +1,4 @@
-using Il2CppInterop.Runtime;
 using Zenject;
-using Action = System.Action;
 
 namespace ST.Items.Installer;
 

@@ -3,7 +3,6 @@ using ItemShortcutView = ST.Items.View.ScrollShortcutView;
 using RefreshShortcutView = ST.Items.View.RefreshShortcutView;
 using ConsumeItemView = ST.Items.View.ConsumeItemView;
 using FailedScrollShortcutView = ST.Items.View.FailedScrollShortcutView;
-using Action = System.Action;
 
 namespace ST.Items.Installer;
 
